@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Pause : MonoBehaviour {
 
+	public Canvas pauseCanvas;
+
 	public void Start () {
 	
 	}
